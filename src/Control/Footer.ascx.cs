@@ -1,0 +1,6 @@
+namespace ASP
+{
+    public class control_footer_ascx : System.Web.UI.UserControl
+    {
+    }
+}
